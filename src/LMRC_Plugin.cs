@@ -21,7 +21,7 @@ namespace LetMeRightClick
         {
             LMRC_Logger = Logger;
             LMRC_Logger.LogInfo($"LMRC_Plugin has been loaded.");
-            new ItemUiContext_GetItemContextInteractions_Patch().Enable();
+            new ItemUiContext_ShowContextMenu_Patch().Enable();
         }
     }
 }

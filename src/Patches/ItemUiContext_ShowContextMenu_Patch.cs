@@ -16,7 +16,7 @@ using UnityEngine;
 
 namespace LetMeRightClick.Patches
 {
-    internal sealed class ItemUiContext_GetItemContextInteractions_Patch : ModulePatch
+    internal sealed class ItemUiContext_ShowContextMenu_Patch : ModulePatch
     {
         protected override MethodBase GetTargetMethod()
         {
